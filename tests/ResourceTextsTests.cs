@@ -1,6 +1,7 @@
 using System.Globalization;
 using System.Reflection;
 using ToolManager.Workspace.Resources.StartPage;
+using ToolManager.Workspace.Views;
 using Xunit;
 
 namespace ToolManager.Workspace.Tests;
@@ -9,6 +10,7 @@ public class ResourceTextsTests
 {
     [Theory]
     [InlineData(typeof(StartPageXaml))]
+    [InlineData(typeof(RibbonViewXaml))]
     public void EveryTextIsFoundAndAnUntranslatedCultureGetsTheNeutralText(Type resources)
     {
         var culture = resources.GetProperty("Culture")!;
